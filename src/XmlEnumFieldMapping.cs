@@ -44,7 +44,7 @@ namespace PELTANIX.VUE.IntegrationManager.Entities
         {
             // The list exists after construction, but the data contract serializer skips this
             // constructor, so the list can be null after reading that format.
-            lstXmlEnumDetail = new System.Collections.Generic.List<XmlEnumFieldDetail>();
+            lstXmlEnumDetail = new List<XmlEnumFieldDetail>();
         }
         [DataMember()]
         public List<XmlEnumFieldDetail> lstXmlEnumDetail { get; set; }
